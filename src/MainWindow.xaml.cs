@@ -17,7 +17,7 @@ namespace RadWindowFreeze
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            var fileName = GetFileNameDialog();
+            var fileName = GetFileNameFromDialog();
             
             var dp = new DialogParameters
             {
@@ -33,7 +33,7 @@ namespace RadWindowFreeze
             RadWindow.Confirm(dp);
         }
 
-        private static string GetFileNameDialog()
+        private static string GetFileNameFromDialog()
         {
             var savedLocation = @"C:\";
 
